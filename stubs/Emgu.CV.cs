@@ -26,34 +26,35 @@ namespace Emgu.CV
 {
     public class Image<TColor, TDepth> where TColor : struct
     {
-        // Gray values by row, then column
-        private readonly double[,] data;
+        // Gray values, a row each
+        private readonly double[][] data;
 
-        private Image(double[,] data)
+        private Image(double[][] data)
         {
             this.data = data;
         }
 
-        public Image(Bitmap bitmap) : this(new double[bitmap.Height, bitmap.Width])
+        public Image(Bitmap bitmap) : this(new double[bitmap.Height][])
         {
             for (int y = 0; y < Height; y++)
             {
-                for (int x = 0; x < Width; x++)
+                data[y] = new double[bitmap.Width];
+                for (int x = 0; x < bitmap.Width; x++)
                 {
                     Color c = bitmap.GetPixel(x, y);
-                    data[y, x] = Math.Round(0.299 * c.R + 0.587 * c.G + 0.114 * c.B);
+                    data[y][x] = Math.Round(0.299 * c.R + 0.587 * c.G + 0.114 * c.B);
                 }
             }
         }
 
         public int Width
         {
-            get { return data.GetLength(1); }
+            get { return data[0].Length; }
         }
 
         public int Height
         {
-            get { return data.GetLength(0); }
+            get { return data.Length; }
         }
 
         public Image<TColor, TDepth> Copy()
@@ -63,13 +64,11 @@ namespace Emgu.CV
 
         public Image<TColor, TDepth> Copy(Rectangle roi)
         {
-            double[,] part = new double[roi.Height, roi.Width];
+            double[][] part = new double[roi.Height][];
             for (int y = 0; y < roi.Height; y++)
             {
-                for (int x = 0; x < roi.Width; x++)
-                {
-                    part[y, x] = data[roi.Y + y, roi.X + x];
-                }
+                part[y] = new double[roi.Width];
+                Array.Copy(data[roi.Y + y], roi.X, part[y], 0, roi.Width);
             }
             return new Image<TColor, TDepth>(part);
         }
@@ -80,36 +79,60 @@ namespace Emgu.CV
         /// </summary>
         public Image<Gray, float> MatchTemplate(Image<TColor, TDepth> template, TM_TYPE method)
         {
-            int n = template.Width * template.Height;
+            int w = template.Width, h = template.Height, n = w * h;
             double mean = 0;
-            foreach (double t in template.data)
+            foreach (double[] row in template.data)
             {
-                mean += t / n;
+                foreach (double t in row)
+                {
+                    mean += t;
+                }
             }
+            mean /= n;
+            // The template less its mean, and its sum of squares
+            double[][] centred = new double[h][];
             double templateSquares = 0;
-            foreach (double t in template.data)
+            for (int ty = 0; ty < h; ty++)
             {
-                templateSquares += (t - mean) * (t - mean);
+                centred[ty] = new double[w];
+                for (int tx = 0; tx < w; tx++)
+                {
+                    centred[ty][tx] = template.data[ty][tx] - mean;
+                    templateSquares += centred[ty][tx] * centred[ty][tx];
+                }
             }
 
-            double[,] result = new double[Height - template.Height + 1, Width - template.Width + 1];
-            for (int y = 0; y < result.GetLength(0); y++)
+            // Sums of the values and of their squares above and left of each point
+            double[,] sums = new double[Height + 1, Width + 1], squareSums = new double[Height + 1, Width + 1];
+            for (int y = 0; y < Height; y++)
             {
-                for (int x = 0; x < result.GetLength(1); x++)
+                for (int x = 0; x < Width; x++)
                 {
-                    double sum = 0, squares = 0, product = 0;
-                    for (int ty = 0; ty < template.Height; ty++)
+                    double v = data[y][x];
+                    sums[y + 1, x + 1] = v + sums[y, x + 1] + sums[y + 1, x] - sums[y, x];
+                    squareSums[y + 1, x + 1] = v * v + squareSums[y, x + 1] + squareSums[y + 1, x] - squareSums[y, x];
+                }
+            }
+
+            double[][] result = new double[Height - h + 1][];
+            for (int y = 0; y < result.Length; y++)
+            {
+                result[y] = new double[Width - w + 1];
+                for (int x = 0; x < result[y].Length; x++)
+                {
+                    double product = 0;
+                    for (int ty = 0; ty < h; ty++)
                     {
-                        for (int tx = 0; tx < template.Width; tx++)
+                        double[] row = data[y + ty], t = centred[ty];
+                        for (int tx = 0; tx < w; tx++)
                         {
-                            double v = data[y + ty, x + tx];
-                            sum += v;
-                            squares += v * v;
-                            product += v * (template.data[ty, tx] - mean);
+                            product += row[x + tx] * t[tx];
                         }
                     }
-                    double windowSquares = squares - sum * sum / n;
-                    result[y, x] = (windowSquares * templateSquares > 0) ? product / Math.Sqrt(windowSquares * templateSquares) : 0;
+                    double sum = sums[y + h, x + w] - sums[y, x + w] - sums[y + h, x] + sums[y, x];
+                    double squares = squareSums[y + h, x + w] - squareSums[y, x + w] - squareSums[y + h, x] + squareSums[y, x];
+                    double spread = n * squares - sum * sum;
+                    result[y][x] = (spread > 0 && templateSquares > 0) ? product / Math.Sqrt(spread / n * templateSquares) : 0;
                 }
             }
             return new Image<Gray, float>(result);
@@ -125,14 +148,14 @@ namespace Emgu.CV
             {
                 for (int x = 0; x < Width; x++)
                 {
-                    if (data[y, x] < minValues[0])
+                    if (data[y][x] < minValues[0])
                     {
-                        minValues[0] = data[y, x];
+                        minValues[0] = data[y][x];
                         minLocations[0] = new Point(x, y);
                     }
-                    if (data[y, x] > maxValues[0])
+                    if (data[y][x] > maxValues[0])
                     {
-                        maxValues[0] = data[y, x];
+                        maxValues[0] = data[y][x];
                         maxLocations[0] = new Point(x, y);
                     }
                 }
