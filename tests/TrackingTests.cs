@@ -10,10 +10,10 @@ using Xunit;
 
 public class TrackingTests : UiTest
 {
-    // A 160 by 120 gray frame with a 40 by 40 textured patch, one texture a seed, at (x, y)
+    // A 100 by 80 gray frame with a 40 by 40 textured patch, one texture a seed, at (x, y)
     static Bitmap Frame(int x, int y, int seed = 1)
     {
-        Bitmap frame = new Bitmap(160, 120);
+        Bitmap frame = new Bitmap(100, 80);
         Random texture = new Random(seed);
         for (int py = 0; py < frame.Height; py++)
         {
@@ -32,13 +32,14 @@ public class TrackingTests : UiTest
     {
         // The camera sees the patch at the centre, then 20 right and 8 down
         Directory.CreateDirectory("cameras/cam0");
-        Frame(60, 40).Save("cameras/cam0/0.png");
-        Frame(80, 48).Save("cameras/cam0/1.png");
+        Frame(30, 20).Save("cameras/cam0/0.png");
+        Frame(50, 28).Save("cameras/cam0/1.png");
         MainForm main = new MainForm();
         main.Show();
         Find<Button>(main, "webcam_btn").PerformClick();
         Find<Button>(Open<webcamSelect>(), "ok_btn").PerformClick();
-        Point start = new Point(640, 512);
+        // Off every window: over one, each frame queues a message, and DoEvents could run for ever
+        Point start = new Point(1200, 700);
         Cursor.Position = start;
 
         // Until OK in Cursor Settings the factors are 0 and the cursor stays
@@ -60,7 +61,7 @@ public class TrackingTests : UiTest
     {
         Image<Gray, Byte> frame = new Image<Gray, Byte>(Frame(30, 20));
         Image<Gray, Byte> template = frame.Copy(new Rectangle(30, 20, 40, 40));
-        Assert.Equal(new Point(90, 70), new matching(new Image<Gray, Byte>(Frame(90, 70)), template).GetLocation());
+        Assert.Equal(new Point(55, 35), new matching(new Image<Gray, Byte>(Frame(55, 35)), template).GetLocation());
 
         matching tracker = new matching();
         Assert.True(tracker.TrackObject(frame, template));
