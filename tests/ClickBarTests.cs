@@ -81,6 +81,13 @@ public class ClickBarTests : UiTest
         Stopwatch watch = Stopwatch.StartNew();
         Assert.True(PumpUntil(() => single.Enabled, 6000));
         Assert.True(watch.ElapsedMilliseconds >= 3000);
+        // Coming back to No Click pauses again after the usual dwell, and resting elsewhere does not resume
+        Cursor.Position = Centre(target);
+        PumpUntil(() => false, 300);
+        Cursor.Position = Centre(noclick) + new Size(1, 0);
+        Assert.True(PumpUntil(() => !single.Enabled, 3000));
+        Cursor.Position = Centre(target);
+        Assert.False(PumpUntil(() => single.Enabled, 4500));
 
         // Resting on Unlock clears Lock
         CheckBox lockBox = Find<CheckBox>(bar, "lockBox");

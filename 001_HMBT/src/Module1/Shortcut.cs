@@ -61,6 +61,7 @@ namespace Module1
                 {
                     // The handle is cleared even when closing failed, so the next click always
                     // starts a fresh instance instead of retrying the close.
+                    comp.Dispose();
                     comp = null;
                 }
             }
@@ -104,6 +105,7 @@ namespace Module1
                 }
                 finally
                 {
+                    osk.Dispose();
                     osk = null;
                 }
             }
@@ -142,6 +144,7 @@ namespace Module1
                 }
                 finally
                 {
+                    process.Dispose();
                     process = null;
                 }
             }
@@ -173,6 +176,7 @@ namespace Module1
                 }
                 finally
                 {
+                    calc.Dispose();
                     calc = null;
                 }
             }
@@ -204,6 +208,7 @@ namespace Module1
                 }
                 finally
                 {
+                    wrdpad.Dispose();
                     wrdpad = null;
                 }
             }
@@ -235,6 +240,7 @@ namespace Module1
                 }
                 finally
                 {
+                    magnify.Dispose();
                     magnify = null;
                 }
             }
@@ -266,6 +272,7 @@ namespace Module1
                 }
                 finally
                 {
+                    paint.Dispose();
                     paint = null;
                 }
             }
