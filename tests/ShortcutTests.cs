@@ -19,8 +19,10 @@ public class ShortcutTests : UiTest
         notepad.PerformClick();
         Process tool = (Process)typeof(Module1.Shortcut).GetField("process", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(panel);
         Assert.False(tool.HasExited);
+        // The panel disposes its own handle on closing, so the test watches the tool by its id
+        Process watch = Process.GetProcessById(tool.Id);
         notepad.PerformClick();
-        Assert.True(tool.WaitForExit(3000));
+        Assert.True(watch.WaitForExit(3000));
 
         Find<Button>(panel, "button8").PerformClick();
         Assert.Equal(1, panel.sflag);
