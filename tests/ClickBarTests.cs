@@ -81,7 +81,7 @@ public class ClickBarTests : UiTest
         Stopwatch watch = Stopwatch.StartNew();
         Assert.True(PumpUntil(() => single.Enabled, 6000));
         Assert.True(watch.ElapsedMilliseconds >= 3000);
-        // Coming back to No Click pauses again after the usual dwell, and resting elsewhere does not resume
+        // Coming back to No Click pauses after the usual dwell, and it stays paused
         Cursor.Position = Centre(target);
         PumpUntil(() => false, 300);
         Cursor.Position = Centre(noclick) + new Size(1, 0);
