@@ -17,14 +17,14 @@ public class ShortcutTests : UiTest
         panel.Show();
         Button notepad = Find<Button>(panel, "Notepad_btn");
         notepad.PerformClick();
-        Process tool = (Process)typeof(Module1.Shortcut).GetField("process", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(panel);
+        Process tool = (Process)typeof(Module1.Shortcut).GetField("notepad", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(panel);
         Assert.False(tool.HasExited);
         // The panel disposes its own handle on closing, so the test watches the tool by its id
         Process watch = Process.GetProcessById(tool.Id);
         notepad.PerformClick();
         Assert.True(watch.WaitForExit(3000));
 
-        Find<Button>(panel, "button8").PerformClick();
+        Find<Button>(panel, "Exit_btn").PerformClick();
         Assert.Equal(1, panel.sflag);
     }
 }

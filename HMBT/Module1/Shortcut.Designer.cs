@@ -31,7 +31,7 @@ namespace Module1
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Shortcut));
             this.osk_btn = new System.Windows.Forms.Button();
             this.Paint_btn = new System.Windows.Forms.Button();
-            this.button8 = new System.Windows.Forms.Button();
+            this.Exit_btn = new System.Windows.Forms.Button();
             this.WindowsMagnifier_btn = new System.Windows.Forms.Button();
             this.Calculator_btn = new System.Windows.Forms.Button();
             this.MyComputerbtn = new System.Windows.Forms.Button();
@@ -59,15 +59,15 @@ namespace Module1
             this.Paint_btn.UseVisualStyleBackColor = true;
             this.Paint_btn.Click += new System.EventHandler(this.Paint_btn_Click);
             // 
-            // button8
+            // Exit_btn
             // 
-            this.button8.Location = new System.Drawing.Point(160, 270);
-            this.button8.Name = "button8";
-            this.button8.Size = new System.Drawing.Size(80, 67);
-            this.button8.TabIndex = 7;
-            this.button8.Text = "EXIT";
-            this.button8.UseVisualStyleBackColor = true;
-            this.button8.Click += new System.EventHandler(this.button8_Click);
+            this.Exit_btn.Location = new System.Drawing.Point(160, 270);
+            this.Exit_btn.Name = "Exit_btn";
+            this.Exit_btn.Size = new System.Drawing.Size(80, 67);
+            this.Exit_btn.TabIndex = 7;
+            this.Exit_btn.Text = "EXIT";
+            this.Exit_btn.UseVisualStyleBackColor = true;
+            this.Exit_btn.Click += new System.EventHandler(this.Exit_btn_Click);
             // 
             // WindowsMagnifier_btn
             // 
@@ -124,7 +124,7 @@ namespace Module1
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(283, 367);
-            this.Controls.Add(this.button8);
+            this.Controls.Add(this.Exit_btn);
             this.Controls.Add(this.Paint_btn);
             this.Controls.Add(this.WindowsMagnifier_btn);
             this.Controls.Add(this.Calculator_btn);
@@ -152,8 +152,8 @@ namespace Module1
         private System.Windows.Forms.Button Calculator_btn;
         private System.Windows.Forms.Button WindowsMagnifier_btn;
         private System.Windows.Forms.Button Paint_btn;
-        private System.Windows.Forms.Button button8;
-         System.Diagnostics.Process process;
+        private System.Windows.Forms.Button Exit_btn;
+         System.Diagnostics.Process notepad;
         System.Diagnostics.Process paint;
         System.Diagnostics.Process wrdpad;
         System.Diagnostics.Process osk;

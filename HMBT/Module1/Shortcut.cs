@@ -24,7 +24,7 @@ namespace Module1
         /// <summary>
         /// Closing the panel leaves every launched tool running, since no handle is closed here.
         /// </summary>
-        private void button8_Click(object sender, EventArgs e)
+        private void Exit_btn_Click(object sender, EventArgs e)
         {
             Close();
         }
@@ -116,11 +116,11 @@ namespace Module1
            
             // HasExited covers the case where the user closed the tool from its own window, so one
             // click reopens it instead of trying to close it.
-            if ((process == null)|| (process.HasExited))
+            if ((notepad == null)|| (notepad.HasExited))
             {
                 try
                 {
-                    process=
+                    notepad=
                     System.Diagnostics.Process.Start(@"notepad.exe");
                 }
                 catch(Exception error)
@@ -135,8 +135,8 @@ namespace Module1
                 {
                 // The close is asked for first so the tool can prompt to save unsaved text; Kill
                 // skips that prompt.
-                if (!process.CloseMainWindow())
-                    process.Kill();
+                if (!notepad.CloseMainWindow())
+                    notepad.Kill();
                 }
                 catch (Exception error)
                 {
@@ -144,8 +144,8 @@ namespace Module1
                 }
                 finally
                 {
-                    process.Dispose();
-                    process = null;
+                    notepad.Dispose();
+                    notepad = null;
                 }
             }
         }
