@@ -39,7 +39,7 @@ namespace Module1
                     // again.
                     comp = System.Diagnostics.Process.Start(@"...");
                 }
-                catch (Exception comp_error)
+                catch (Exception)
                 {
                     MessageBox.Show(@"Cannot open.");
                 }
@@ -53,7 +53,7 @@ namespace Module1
                     if (!comp.CloseMainWindow())
                         comp.Kill();
                 }
-                catch (Exception comp_error)
+                catch (Exception)
                 {
                     System.Windows.Forms.MessageBox.Show("Error in closing");
                 }
@@ -87,7 +87,7 @@ namespace Module1
                     // works where the executable can be found that way.
                     osk = System.Diagnostics.Process.Start(@"osk.exe");
                 }
-                catch (Exception osk_error)
+                catch (Exception)
                 {
                     MessageBox.Show(@"Cannot open.");
                 }
@@ -99,7 +99,7 @@ namespace Module1
                     if (!osk.CloseMainWindow())
                         osk.Kill();
                 }
-                catch (Exception osk_error)
+                catch (Exception)
                 {
                     System.Windows.Forms.MessageBox.Show("Error in closing");
                 }
@@ -123,7 +123,7 @@ namespace Module1
                     notepad=
                     System.Diagnostics.Process.Start(@"notepad.exe");
                 }
-                catch(Exception error)
+                catch(Exception)
                 {
                     MessageBox.Show(@"Cannot open.");
                 }
@@ -138,7 +138,7 @@ namespace Module1
                 if (!notepad.CloseMainWindow())
                     notepad.Kill();
                 }
-                catch (Exception error)
+                catch (Exception)
                 {
                     System.Windows.Forms.MessageBox.Show("Error in closing");
                 }
@@ -158,7 +158,7 @@ namespace Module1
                 {
                     calc = System.Diagnostics.Process.Start(@"calc.exe");
                 }
-                catch (Exception calc_error)
+                catch (Exception)
                 {
                     MessageBox.Show(@"Cannot open.");
                 }
@@ -170,7 +170,7 @@ namespace Module1
                     if (!calc.CloseMainWindow())
                         calc.Kill();
                 }
-                catch (Exception calc_error)
+                catch (Exception)
                 {
                     System.Windows.Forms.MessageBox.Show("Error in closing");
                 }
@@ -190,7 +190,7 @@ namespace Module1
                 {
                     wrdpad = System.Diagnostics.Process.Start(@"wordpad.exe");
                 }
-                catch (Exception wrdpd_error)
+                catch (Exception)
                 {
                     MessageBox.Show(@"Cannot open.");
                 }
@@ -202,7 +202,7 @@ namespace Module1
                     if (!wrdpad.CloseMainWindow())
                         wrdpad.Kill();
                 }
-                catch (Exception wrdpd_error)
+                catch (Exception)
                 {
                     System.Windows.Forms.MessageBox.Show("Error in closing");
                 }
@@ -222,7 +222,7 @@ namespace Module1
                 {
                     magnify = System.Diagnostics.Process.Start(@"magnify.exe");
                 }
-                catch (Exception magnify_error)
+                catch (Exception)
                 {
                     MessageBox.Show(@"Cannot open.");
                 }
@@ -234,7 +234,7 @@ namespace Module1
                     if (!magnify.CloseMainWindow())
                         magnify.Kill();
                 }
-                catch (Exception magnify_error)
+                catch (Exception)
                 {
                     System.Windows.Forms.MessageBox.Show("Error in closing");
                 }
@@ -254,7 +254,7 @@ namespace Module1
                 {
                     paint = System.Diagnostics.Process.Start(@"mspaint.exe");
                 }
-                catch (Exception paint_error)
+                catch (Exception)
                 {
                     MessageBox.Show(@"Cannot open.");
                 }
@@ -266,7 +266,7 @@ namespace Module1
                     if (!paint.CloseMainWindow())
                         paint.Kill();
                 }
-                catch (Exception paint_error)
+                catch (Exception)
                 {
                     System.Windows.Forms.MessageBox.Show("Error in closing");
                 }
