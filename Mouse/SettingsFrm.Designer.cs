@@ -8,7 +8,7 @@ namespace Mouse
         private System.ComponentModel.IContainer components = null;
         public int Timesetop = 1;
         public int ont = 0;
-        public int flag = 0;
+        public int beepflag = 0;
 
         /// <summary>
         /// Clean up any resources being used.

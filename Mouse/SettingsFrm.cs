@@ -15,7 +15,7 @@ namespace Mouse
             // MouseC reads these on its next reset. Close, not Hide, ends the dialog cleanly.
             Timesetop = (int)secondsBox.Value;
             ont = ontopBox.Checked ? 1 : 0;
-            flag = beepBox.Checked ? 1 : 0;
+            beepflag = beepBox.Checked ? 1 : 0;
             this.Close();
         }
     }

@@ -40,12 +40,12 @@ public class StartTests : UiTest
     {
         SettingsFrm settings = new SettingsFrm();
         settings.Show();
-        Assert.Equal(new[] { 1, 0, 0 }, new[] { settings.Timesetop, settings.ont, settings.flag });
+        Assert.Equal(new[] { 1, 0, 0 }, new[] { settings.Timesetop, settings.ont, settings.beepflag });
         Find<NumericUpDown>(settings, "secondsBox").Value = 3;
         Find<CheckBox>(settings, "ontopBox").Checked = true;
         Find<CheckBox>(settings, "beepBox").Checked = true;
         Find<Button>(settings, "ok_btn").PerformClick();
-        Assert.Equal(new[] { 3, 1, 1 }, new[] { settings.Timesetop, settings.ont, settings.flag });
+        Assert.Equal(new[] { 3, 1, 1 }, new[] { settings.Timesetop, settings.ont, settings.beepflag });
         Assert.False(settings.Visible);
     }
 }
