@@ -17,10 +17,10 @@ namespace HMBT
             //Initialize the System.Collections.Generic.List object
             List<KeyValuePair<int, string>> CameraList = new List<KeyValuePair<int, string>>();
             //retrieve the list of available camera devices
-            DsDevice[] _SystemCamereas = DsDevice.GetDevicesOfCat(FilterCategory.VideoInputDevice);
+            DsDevice[] _SystemCameras = DsDevice.GetDevicesOfCat(FilterCategory.VideoInputDevice);
             int i = 0;
 
-            foreach (DsDevice _camera in _SystemCamereas)
+            foreach (DsDevice _camera in _SystemCameras)
             {
                 // The key is the device's position in the DirectShow enumeration, so CameraIndex
                 // follows that order.
