@@ -49,7 +49,7 @@ namespace HMBT
             if (ComboBoxCameraList.SelectedItem != null)
             {
                 KeyValuePair<int,string> SelectedCamera = (KeyValuePair<int, string>)ComboBoxCameraList.SelectedItem;
-                CameraIndex =(int) SelectedCamera.Key;
+                CameraIndex = SelectedCamera.Key;
             }
             this.Close();
         }
