@@ -38,7 +38,7 @@ namespace HMBT
 
         private void shortcut_btn_Click(object sender, EventArgs e)
         {
-            if ((shortcut == null) || (shortcut.sflag == 1))
+            if ((shortcut == null) || (shortcut.closeFlag == 1))
             {
                 shortcut = new Module1.Shortcut();
             }

@@ -25,6 +25,6 @@ public class ShortcutTests : UiTest
         Assert.True(watch.WaitForExit(3000));
 
         Find<Button>(panel, "Exit_btn").PerformClick();
-        Assert.Equal(1, panel.sflag);
+        Assert.Equal(1, panel.closeFlag);
     }
 }

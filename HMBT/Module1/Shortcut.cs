@@ -10,7 +10,7 @@ namespace Module1
         /// Set to 1 once the form has closed, so the owning code can poll whether the panel is
         /// still open.
         /// </summary>
-        public int sflag = 0;
+        public int closeFlag = 0;
         public Shortcut()
         {
             InitializeComponent();
@@ -18,7 +18,7 @@ namespace Module1
 
         private void Shortcut_FormClosed(object sender, FormClosedEventArgs e)
         {
-            sflag = 1;
+            closeFlag = 1;
         }
 
         /// <summary>
